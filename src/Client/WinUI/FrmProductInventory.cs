@@ -230,6 +230,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.cbType2.Name = "cbType2";
 			this.cbType2.Size = new System.Drawing.Size(228, 23);
 			this.cbType2.TabIndex = 11;
+			this.cbType2.DropDown += new System.EventHandler(this.cbType_DropDown);
 			// 
 			// cbType1
 			// 
@@ -243,6 +244,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.cbType1.Name = "cbType1";
 			this.cbType1.Size = new System.Drawing.Size(228, 23);
 			this.cbType1.TabIndex = 9;
+			this.cbType1.DropDown += new System.EventHandler(this.cbType_DropDown);
 			// 
 			// ikLabel9
 			// 
@@ -262,6 +264,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.btnEmpty.Size = new System.Drawing.Size(68, 23);
 			this.btnEmpty.TabIndex = 13;
 			this.btnEmpty.Text = "清 空";
+			this.btnEmpty.Click += new System.EventHandler(this.btnEmpty_Click);
 			// 
 			// btnSearch
 			// 
@@ -271,6 +274,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.btnSearch.Size = new System.Drawing.Size(68, 23);
 			this.btnSearch.TabIndex = 12;
 			this.btnSearch.Text = "查 询";
+			this.btnSearch.Click += new System.EventHandler(this.btnSearch_Click);
 			// 
 			// tbProduct2
 			// 
@@ -281,6 +285,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.tbProduct2.ReadOnly = false;
 			this.tbProduct2.Size = new System.Drawing.Size(228, 21);
 			this.tbProduct2.TabIndex = 3;
+			this.tbProduct2.ButtonClick += new System.EventHandler(this.tbProduct_ButtonClick);
 			// 
 			// tbProduct1
 			// 
@@ -291,6 +296,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.tbProduct1.ReadOnly = false;
 			this.tbProduct1.Size = new System.Drawing.Size(228, 21);
 			this.tbProduct1.TabIndex = 1;
+			this.tbProduct1.ButtonClick += new System.EventHandler(this.tbProduct_ButtonClick);
 			// 
 			// ikLabel4
 			// 
@@ -374,6 +380,8 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.dgProduct.VisibleSeparatorAfterRefresh = true;
 			this.dgProduct.VisibleSeparatorAfterSort = false;
 			this.dgProduct.VisibleSort = true;
+			this.dgProduct.QueryClick += new System.EventHandler(this.btnSearch_Click);
+			this.dgProduct.RefreshClick += new System.EventHandler(this.btnSearch_Click);
 			// 
 			// dataGridTableStyle1
 			// 
@@ -388,12 +396,14 @@ namespace EvtaDor.BizPeri.Client.WinUI
 																												   this.dataGridTextBoxColumn7,
 																												   this.dataGridTextBoxColumn8});
 			this.dataGridTableStyle1.HeaderForeColor = System.Drawing.SystemColors.ControlText;
+			this.dataGridTableStyle1.MappingName = "product";
 			// 
 			// dataGridTextBoxColumn1
 			// 
 			this.dataGridTextBoxColumn1.Format = "";
 			this.dataGridTextBoxColumn1.FormatInfo = null;
 			this.dataGridTextBoxColumn1.HeaderText = "产品编号";
+			this.dataGridTextBoxColumn1.MappingName = "product_no";
 			this.dataGridTextBoxColumn1.ReadOnly = true;
 			this.dataGridTextBoxColumn1.Width = 135;
 			// 
@@ -402,6 +412,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.dataGridTextBoxColumn2.Format = "";
 			this.dataGridTextBoxColumn2.FormatInfo = null;
 			this.dataGridTextBoxColumn2.HeaderText = "产品名称";
+			this.dataGridTextBoxColumn2.MappingName = "product_name";
 			this.dataGridTextBoxColumn2.ReadOnly = true;
 			this.dataGridTextBoxColumn2.Width = 228;
 			// 
@@ -411,6 +422,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.dataGridTextBoxColumn3.Format = "F2";
 			this.dataGridTextBoxColumn3.FormatInfo = null;
 			this.dataGridTextBoxColumn3.HeaderText = "可用数量";
+			this.dataGridTextBoxColumn3.MappingName = "usable_qty";
 			this.dataGridTextBoxColumn3.ReadOnly = true;
 			this.dataGridTextBoxColumn3.Width = 75;
 			// 
@@ -420,6 +432,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.dataGridTextBoxColumn4.Format = "F2";
 			this.dataGridTextBoxColumn4.FormatInfo = null;
 			this.dataGridTextBoxColumn4.HeaderText = "库存数量";
+			this.dataGridTextBoxColumn4.MappingName = "stock_qty";
 			this.dataGridTextBoxColumn4.ReadOnly = true;
 			this.dataGridTextBoxColumn4.Width = 75;
 			// 
@@ -429,6 +442,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.dataGridTextBoxColumn9.Format = "F2";
 			this.dataGridTextBoxColumn9.FormatInfo = null;
 			this.dataGridTextBoxColumn9.HeaderText = "在途数量";
+			this.dataGridTextBoxColumn9.MappingName = "transit_qty";
 			this.dataGridTextBoxColumn9.Width = 75;
 			// 
 			// dataGridTextBoxColumn5
@@ -437,6 +451,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.dataGridTextBoxColumn5.Format = "F2";
 			this.dataGridTextBoxColumn5.FormatInfo = null;
 			this.dataGridTextBoxColumn5.HeaderText = "销售未出";
+			this.dataGridTextBoxColumn5.MappingName = "sale_unout_qty";
 			this.dataGridTextBoxColumn5.ReadOnly = true;
 			this.dataGridTextBoxColumn5.Width = 75;
 			// 
@@ -446,6 +461,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.dataGridTextBoxColumn6.Format = "F2";
 			this.dataGridTextBoxColumn6.FormatInfo = null;
 			this.dataGridTextBoxColumn6.HeaderText = "销退未入";
+			this.dataGridTextBoxColumn6.MappingName = "salertn_unin_qty";
 			this.dataGridTextBoxColumn6.ReadOnly = true;
 			this.dataGridTextBoxColumn6.Width = 75;
 			// 
@@ -455,6 +471,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.dataGridTextBoxColumn7.Format = "F2";
 			this.dataGridTextBoxColumn7.FormatInfo = null;
 			this.dataGridTextBoxColumn7.HeaderText = "采购未入";
+			this.dataGridTextBoxColumn7.MappingName = "purch_unin_qty";
 			this.dataGridTextBoxColumn7.ReadOnly = true;
 			this.dataGridTextBoxColumn7.Width = 75;
 			// 
@@ -463,6 +480,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.dataGridTextBoxColumn8.Format = "F2";
 			this.dataGridTextBoxColumn8.FormatInfo = null;
 			this.dataGridTextBoxColumn8.HeaderText = "标准售价";
+			this.dataGridTextBoxColumn8.MappingName = "std_price";
 			this.dataGridTextBoxColumn8.Width = 75;
 			// 
 			// ikTabControl1
@@ -627,12 +645,14 @@ namespace EvtaDor.BizPeri.Client.WinUI
 																													 this.ikDataGridTextBoxColumn8,
 																													 this.ikDataGridTextBoxColumn9});
 			this.ikDataGridTableStyle1.HeaderForeColor = System.Drawing.SystemColors.ControlText;
+			this.ikDataGridTableStyle1.MappingName = "product_doc";
 			// 
 			// ikDataGridTextBoxColumn1
 			// 
 			this.ikDataGridTextBoxColumn1.Format = "";
 			this.ikDataGridTextBoxColumn1.FormatInfo = null;
 			this.ikDataGridTextBoxColumn1.HeaderText = "制单日期";
+			this.ikDataGridTextBoxColumn1.MappingName = "doc_date";
 			this.ikDataGridTextBoxColumn1.Width = 85;
 			// 
 			// ikDataGridTextBoxColumn2
@@ -640,6 +660,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.ikDataGridTextBoxColumn2.Format = "";
 			this.ikDataGridTextBoxColumn2.FormatInfo = null;
 			this.ikDataGridTextBoxColumn2.HeaderText = "单据类型";
+			this.ikDataGridTextBoxColumn2.MappingName = "doc_type";
 			this.ikDataGridTextBoxColumn2.Width = 135;
 			// 
 			// ikDataGridTextBoxColumn3
@@ -647,6 +668,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.ikDataGridTextBoxColumn3.Format = "";
 			this.ikDataGridTextBoxColumn3.FormatInfo = null;
 			this.ikDataGridTextBoxColumn3.HeaderText = "单号";
+			this.ikDataGridTextBoxColumn3.MappingName = "doc_no";
 			this.ikDataGridTextBoxColumn3.Width = 135;
 			// 
 			// ikDataGridTextBoxColumn4
@@ -654,6 +676,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.ikDataGridTextBoxColumn4.Format = "";
 			this.ikDataGridTextBoxColumn4.FormatInfo = null;
 			this.ikDataGridTextBoxColumn4.HeaderText = "客户/供应商编号";
+			this.ikDataGridTextBoxColumn4.MappingName = "cust_no";
 			this.ikDataGridTextBoxColumn4.Width = 75;
 			// 
 			// ikDataGridTextBoxColumn5
@@ -661,6 +684,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.ikDataGridTextBoxColumn5.Format = "";
 			this.ikDataGridTextBoxColumn5.FormatInfo = null;
 			this.ikDataGridTextBoxColumn5.HeaderText = "客户/供应商名称";
+			this.ikDataGridTextBoxColumn5.MappingName = "cust_name";
 			this.ikDataGridTextBoxColumn5.Width = 75;
 			// 
 			// ikDataGridTextBoxColumn6
@@ -669,6 +693,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.ikDataGridTextBoxColumn6.Format = "f2";
 			this.ikDataGridTextBoxColumn6.FormatInfo = null;
 			this.ikDataGridTextBoxColumn6.HeaderText = "数量";
+			this.ikDataGridTextBoxColumn6.MappingName = "qty";
 			this.ikDataGridTextBoxColumn6.Width = 75;
 			// 
 			// ikDataGridTextBoxColumn7
@@ -677,6 +702,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.ikDataGridTextBoxColumn7.Format = "f2";
 			this.ikDataGridTextBoxColumn7.FormatInfo = null;
 			this.ikDataGridTextBoxColumn7.HeaderText = "单价";
+			this.ikDataGridTextBoxColumn7.MappingName = "price";
 			this.ikDataGridTextBoxColumn7.Width = 75;
 			// 
 			// ikDataGridTextBoxColumn8
@@ -684,6 +710,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.ikDataGridTextBoxColumn8.Format = "";
 			this.ikDataGridTextBoxColumn8.FormatInfo = null;
 			this.ikDataGridTextBoxColumn8.HeaderText = "税别";
+			this.ikDataGridTextBoxColumn8.MappingName = "tax_type";
 			this.ikDataGridTextBoxColumn8.Width = 45;
 			// 
 			// ikDataGridTextBoxColumn9
@@ -691,6 +718,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.ikDataGridTextBoxColumn9.Format = "";
 			this.ikDataGridTextBoxColumn9.FormatInfo = null;
 			this.ikDataGridTextBoxColumn9.HeaderText = "备注";
+			this.ikDataGridTextBoxColumn9.MappingName = "remark";
 			this.ikDataGridTextBoxColumn9.Width = 75;
 			// 
 			// btSearch
@@ -704,6 +732,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.btSearch.TabIndex = 17;
 			this.btSearch.Text = "查找";
 			this.btSearch.UseVisualStyleBackColor = false;
+			this.btSearch.Click += new System.EventHandler(this.btSearch_Click);
 			// 
 			// ckInventory
 			// 
@@ -904,6 +933,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.Name = "FrmProductInventory";
 			this.Text = "产品库存查询";
 			this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+			this.Load += new System.EventHandler(this.FrmProductInventory_Load);
 			this.ikPanel1.ResumeLayout(false);
 			this.ikTabControl1.ResumeLayout(false);
 			this.tabPage1.ResumeLayout(false);

@@ -1,0 +1,73 @@
+using System;
+using System.Configuration;
+using System.Windows.Forms;
+using EvtaDor.BizPeri.Client.WinUI;
+using Npgsql;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace WinUI.Tests
+{
+	/// <summary>
+	/// 打开产品库存查询窗口，并以与程序相同的连接字符串准备数据。
+	/// </summary>
+	public class FormTest : IDisposable
+	{
+		protected FrmProductInventory form;
+
+		public FormTest()
+		{
+			Exec("TRUNCATE product_doc, product, product_type");
+			this.form = new FrmProductInventory();
+			this.form.Show();
+			Application.DoEvents();
+		}
+
+		public void Dispose()
+		{
+			this.form.Close();
+			this.form.Dispose();
+		}
+
+		protected static void Exec(string sql)
+		{
+			using (NpgsqlConnection connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["BizPeri"].ConnectionString))
+			{
+				connection.Open();
+				new NpgsqlCommand(sql, connection).ExecuteNonQuery();
+			}
+		}
+
+		protected T Find<T>(string name) where T : Control
+		{
+			return (T)this.form.Controls.Find(name, true)[0];
+		}
+
+		protected void Click(string button)
+		{
+			Control control = this.Find<Control>(button);
+			((TabControl)this.Find<Control>("ikTabControl1")).SelectedTab = (TabPage)(control.Parent is TabPage ? control.Parent : control.Parent.Parent);
+			((Button)control).PerformClick();
+		}
+
+		// 在 action 之后出现的模态对话框交给 answer 处理
+		protected static void OnDialog(Action<Form> answer)
+		{
+			Timer timer = new Timer();
+			timer.Interval = 200;
+			timer.Tick += delegate
+			{
+				foreach (Form open in Application.OpenForms)
+				{
+					if (open.Modal)
+					{
+						timer.Stop();
+						answer(open);
+						return;
+					}
+				}
+			};
+			timer.Start();
+		}
+	}
+}
