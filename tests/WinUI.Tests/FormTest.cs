@@ -46,7 +46,13 @@ namespace WinUI.Tests
 		protected void Click(string button)
 		{
 			Control control = this.Find<Control>(button);
-			((TabControl)this.Find<Control>("ikTabControl1")).SelectedTab = (TabPage)(control.Parent is TabPage ? control.Parent : control.Parent.Parent);
+			for (Control parent = control.Parent; parent != null; parent = parent.Parent)
+			{
+				if (parent is TabPage)
+				{
+					this.Find<TabControl>("ikTabControl1").SelectedTab = (TabPage)parent;
+				}
+			}
 			((Button)control).PerformClick();
 		}
 
