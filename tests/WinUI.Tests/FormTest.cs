@@ -1,5 +1,6 @@
 using System;
 using System.Configuration;
+using System.Data;
 using System.Windows.Forms;
 using EvtaDor.BizPeri.Client.WinUI;
 using Npgsql;
@@ -36,6 +37,23 @@ namespace WinUI.Tests
 				connection.Open();
 				new NpgsqlCommand(sql, connection).ExecuteNonQuery();
 			}
+		}
+
+		protected static void InsertProducts()
+		{
+			Exec("INSERT INTO product_type VALUES ('A01', '五金'), ('B02', '电子'), ('C03', '化工');" +
+				"INSERT INTO product (product_no, product_name, type_no) VALUES" +
+				" ('P001', 'charlie', 'A01'), ('P002', 'alpha', 'B02'), ('P003', 'delta', 'B02'), ('P004', 'bravo', 'C03')");
+		}
+
+		protected string Listed(string grid, string column)
+		{
+			string text = "";
+			foreach (DataRowView row in ((DataTable)this.Find<Control>(grid).GetType().GetProperty("DataSource").GetValue(this.Find<Control>(grid), null)).DefaultView)
+			{
+				text += (text.Length > 0 ? " " : "") + row[column];
+			}
+			return text;
 		}
 
 		protected T Find<T>(string name) where T : Control

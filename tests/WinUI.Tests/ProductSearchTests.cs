@@ -1,4 +1,3 @@
-using System.Data;
 using System.Windows.Forms;
 using Infoking.BizPeri.Windows.Control;
 using Xunit;
@@ -7,47 +6,31 @@ namespace WinUI.Tests
 {
 	public class ProductSearchTests : FormTest
 	{
-		public ProductSearchTests()
-		{
-			Exec("INSERT INTO product_type VALUES ('A01', '五金'), ('B02', '电子'), ('C03', '化工');" +
-				"INSERT INTO product (product_no, product_name, type_no, usable_qty, std_price) VALUES" +
-				" ('P001', 'alpha', 'A01', 1, 2.5), ('P002', 'bravo', 'B02', 2, 3), ('P003', 'charlie', 'B02', 3, 4), ('P004', 'delta', 'C03', 4, 5)");
-		}
-
-		protected string Listed()
-		{
-			string text = "";
-			foreach (DataRowView row in ((DataTable)this.Find<IKExtendGrid>("dgProduct").DataSource).DefaultView)
-			{
-				text += (text.Length > 0 ? " " : "") + row["product_no"];
-			}
-			return text;
-		}
-
 		private string Search(string box, string value)
 		{
 			this.Click("btnEmpty");
 			this.Find<Control>(box).Text = value;
 			this.Click("btnSearch");
-			return this.Listed();
+			return this.Listed("dgProduct", "product_no");
 		}
 
 		[Fact]
 		public void SearchesWithinEachBound()
 		{
+			InsertProducts();
 			this.Click("btnSearch");
-			Assert.Equal("P001 P002 P003 P004", this.Listed());
+			Assert.Equal("P001 P002 P003 P004", this.Listed("dgProduct", "product_no"));
 			Assert.Equal("P002 P003 P004", this.Search("tbProduct1", "P002"));
 			Assert.Equal("P001 P002", this.Search("tbProduct2", "P002"));
-			Assert.Equal("P002 P003 P004", this.Search("tbPName1", "bravo"));
-			Assert.Equal("P001 P002 P003", this.Search("tbPName2", "charlie"));
+			Assert.Equal("P001 P003 P004", this.Search("tbPName1", "bravo"));
+			Assert.Equal("P001 P002 P004", this.Search("tbPName2", "charlie"));
 			Assert.Equal("P002 P003 P004", this.Search("cbType1", "B02"));
 			Assert.Equal("P001", this.Search("cbType2", "A01"));
 			this.Click("btnEmpty");
 			this.Find<Control>("tbProduct1").Text = "P002";
 			this.Find<Control>("tbPName2").Text = "charlie";
 			this.Click("btnSearch");
-			Assert.Equal("P002 P003", this.Listed());
+			Assert.Equal("P002 P004", this.Listed("dgProduct", "product_no"));
 		}
 
 		[Fact]
@@ -69,6 +52,7 @@ namespace WinUI.Tests
 		public void CategoryListReloadsShowsNumberAndKeepsTypedNumber()
 		{
 			IKComboBoxEx cb = this.Find<IKComboBoxEx>("cbType1");
+			InsertProducts();
 			Exec("INSERT INTO product_type VALUES ('D04', '包装')");
 			cb.DroppedDown = true;
 			Application.DoEvents();
@@ -91,6 +75,7 @@ namespace WinUI.Tests
 		{
 			IKTextButton tb1 = this.Find<IKTextButton>("tbProduct1");
 			IKTextButton tb2 = this.Find<IKTextButton>("tbProduct2");
+			InsertProducts();
 			tb2.Text = "P001";
 			OnDialog(delegate(Form dialog)
 			{

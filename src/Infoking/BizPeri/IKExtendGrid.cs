@@ -76,7 +76,6 @@ namespace Infoking.BizPeri.Windows.Control
 				this.btnPreview, this.sepPreview, this.btnQuery, this.btnRefresh, this.sepRefresh,
 				this.btnSort, this.sepSort});
 			this.grid.Dock = System.Windows.Forms.DockStyle.Fill;
-			this.printDocument.DefaultPageSettings.Landscape = true;
 			this.printDocument.BeginPrint += new System.Drawing.Printing.PrintEventHandler(this.printDocument_BeginPrint);
 			this.printDocument.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.printDocument_PrintPage);
 			this.Controls.Add(this.grid);
@@ -488,18 +487,28 @@ namespace Infoking.BizPeri.Windows.Control
 			{
 				return;
 			}
-			float lineHeight = this.Font.GetHeight(e.Graphics) + 4;
-			float y = e.MarginBounds.Top;
-			this.PrintLine(e, style, null, y);
-			for (y += lineHeight; this.printRow < cm.Count && y + lineHeight <= e.MarginBounds.Bottom; y += lineHeight)
+			// 各栏按比例缩小到页宽之内
+			float width = 0;
+			foreach (DataGridColumnStyle column in style.GridColumnStyles)
 			{
-				this.PrintLine(e, style, (DataRowView)cm.List[this.printRow], y);
-				this.printRow++;
+				width += column.Width;
+			}
+			float scale = Math.Min(1f, e.MarginBounds.Width / width);
+			using (Font font = new Font(this.Font.FontFamily, this.Font.Size * scale))
+			{
+				float lineHeight = font.GetHeight(e.Graphics) + 4;
+				float y = e.MarginBounds.Top;
+				this.PrintLine(e, style, null, font, scale, y);
+				for (y += lineHeight; this.printRow < cm.Count && y + lineHeight <= e.MarginBounds.Bottom; y += lineHeight)
+				{
+					this.PrintLine(e, style, (DataRowView)cm.List[this.printRow], font, scale, y);
+					this.printRow++;
+				}
 			}
 			e.HasMorePages = this.printRow < cm.Count;
 		}
 
-		private void PrintLine(PrintPageEventArgs e, DataGridTableStyle style, DataRowView row, float y)
+		private void PrintLine(PrintPageEventArgs e, DataGridTableStyle style, DataRowView row, Font font, float scale, float y)
 		{
 			float x = e.MarginBounds.Left;
 			foreach (DataGridColumnStyle column in style.GridColumnStyles)
@@ -511,8 +520,8 @@ namespace Infoking.BizPeri.Windows.Control
 					IFormattable value = row[column.MappingName] as IFormattable;
 					text = value != null && textColumn != null ? value.ToString(textColumn.Format, null) : row[column.MappingName].ToString();
 				}
-				e.Graphics.DrawString(text, this.Font, Brushes.Black, new RectangleF(x, y, column.Width, this.Font.GetHeight(e.Graphics)));
-				x += column.Width;
+				e.Graphics.DrawString(text, font, Brushes.Black, new RectangleF(x, y, column.Width * scale, font.GetHeight(e.Graphics)));
+				x += column.Width * scale;
 			}
 		}
 	}
