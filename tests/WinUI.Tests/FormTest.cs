@@ -74,8 +74,8 @@ namespace WinUI.Tests
 			((Button)control).PerformClick();
 		}
 
-		// 在 action 之后出现的模态对话框交给 answer 处理
-		protected static void OnDialog(Action<Form> answer)
+		// action 时出现的模态对话框交给 answer 处理
+		protected void Answer(MethodInvoker action, Action<Form> answer)
 		{
 			Timer timer = new Timer();
 			timer.Interval = 200;
@@ -83,7 +83,7 @@ namespace WinUI.Tests
 			{
 				foreach (Form open in Application.OpenForms)
 				{
-					if (open.Modal)
+					if (open != this.form && open.Modal)
 					{
 						timer.Stop();
 						answer(open);
@@ -92,6 +92,8 @@ namespace WinUI.Tests
 				}
 			};
 			timer.Start();
+			action();
+			timer.Dispose();
 		}
 	}
 }

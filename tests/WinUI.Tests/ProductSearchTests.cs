@@ -77,17 +77,15 @@ namespace WinUI.Tests
 			IKTextButton tb2 = this.Find<IKTextButton>("tbProduct2");
 			InsertProducts();
 			tb2.Text = "P001";
-			OnDialog(delegate(Form dialog)
+			this.Answer(delegate { ((Button)tb1.Controls[1]).PerformClick(); }, delegate(Form dialog)
 			{
 				ListView list = (ListView)dialog.Controls.Find("lvProduct", true)[0];
 				Assert.Equal(4, list.Items.Count);
 				list.Items[2].Selected = true;
 				((Button)dialog.AcceptButton).PerformClick();
 			});
-			((Button)tb1.Controls[1]).PerformClick();
 			Assert.Equal("P003", tb1.Text);
-			OnDialog(delegate(Form dialog) { dialog.Close(); });
-			((Button)tb2.Controls[1]).PerformClick();
+			this.Answer(delegate { ((Button)tb2.Controls[1]).PerformClick(); }, delegate(Form dialog) { dialog.Close(); });
 			Assert.Equal("P001", tb2.Text);
 		}
 	}

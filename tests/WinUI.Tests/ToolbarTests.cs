@@ -61,12 +61,11 @@ namespace WinUI.Tests
 		private int PreviewPages()
 		{
 			PrintDocument document = null;
-			OnDialog(delegate(Form dialog)
+			this.Answer(delegate { this.Press("Preview"); }, delegate(Form dialog)
 			{
 				document = ((PrintPreviewDialog)dialog).Document;
 				dialog.Close();
 			});
-			this.Press("Preview");
 			PreviewPrintController controller = new PreviewPrintController();
 			document.PrintController = controller;
 			document.Print();

@@ -123,9 +123,14 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			sql.Append(" ORDER BY product_no");
 			DataTable table = Db.Query("product", sql.ToString(), args.ToArray());
 			this.dgProduct.DataSource = table;
-			this.ikLabel6.DataBindings.Clear();
-			this.ikLabel6.Text = "";
-			this.ikLabel6.DataBindings.Add("Text", table, "product_no");
+			this.BindingContext[table].CurrentChanged += new System.EventHandler(this.product_CurrentChanged);
+			this.product_CurrentChanged(this, EventArgs.Empty);
+		}
+
+		private void product_CurrentChanged(object sender, System.EventArgs e)
+		{
+			BindingManagerBase manager = this.BindingContext[this.dgProduct.DataSource];
+			this.ikLabel6.Text = manager.Position < 0 ? "" : ((DataRowView)manager.Current)["product_no"].ToString();
 		}
 
 		private void btnEmpty_Click(object sender, System.EventArgs e)

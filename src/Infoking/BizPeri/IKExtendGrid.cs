@@ -85,7 +85,13 @@ namespace Infoking.BizPeri.Windows.Control
 		public object DataSource
 		{
 			get { return this.grid.DataSource; }
-			set { this.grid.DataSource = value; this.sortColumn = null; }
+			set
+			{
+				// 与所在窗体共用 BindingContext，窗体上绑定同一数据源的控件随当前行移动
+				this.grid.BindingContext = this.Parent == null ? this.BindingContext : this.Parent.BindingContext;
+				this.grid.DataSource = value;
+				this.sortColumn = null;
+			}
 		}
 
 		public System.Windows.Forms.GridTableStylesCollection TableStyles
