@@ -76,7 +76,7 @@ namespace WinUI.Tests
 		public void PreviewPrintsEveryRowOverAsManyPagesAsNeeded()
 		{
 			Assert.Equal(1, this.PreviewPages());
-			Exec("INSERT INTO product (product_no, product_name) SELECT 'Q' || n, 'name' FROM generate_series(10, 65) n");
+			Exec("INSERT INTO product (product_no, product_name) SELECT 'Q' || n, 'name' FROM generate_series(100, 299) n");
 			this.Click("btnSearch");
 			Assert.True(this.PreviewPages() > 1);
 		}
