@@ -48,8 +48,9 @@ namespace WinUI.Tests
 
 		protected string Listed(string grid, string column)
 		{
+			Control control = this.Find<Control>(grid);
 			string text = "";
-			foreach (DataRowView row in ((DataTable)this.Find<Control>(grid).GetType().GetProperty("DataSource").GetValue(this.Find<Control>(grid), null)).DefaultView)
+			foreach (DataRowView row in ((DataTable)control.GetType().GetProperty("DataSource").GetValue(control, null)).DefaultView)
 			{
 				text += (text.Length > 0 ? " " : "") + row[column];
 			}
@@ -83,7 +84,7 @@ namespace WinUI.Tests
 			{
 				foreach (Form open in Application.OpenForms)
 				{
-					if (open != this.form && open.Modal)
+					if (open.Modal)
 					{
 						timer.Stop();
 						answer(open);
