@@ -129,7 +129,7 @@ namespace Infoking.BizPeri.Windows.Control
 			set { this.grid.CaptionText = value; }
 		}
 
-		public bool CaptionVisiable
+		public bool CaptionVisible
 		{
 			get { return this.grid.CaptionVisible; }
 			set { this.grid.CaptionVisible = value; }
